@@ -8,7 +8,8 @@ public class LevelScriptTests
 	levelScript screen;
 	GameObject[] buttons = new GameObject[11];
 
-	// Builds the scene as Unity does before Start: the screen, its loading image and buttons 2 to 10.
+	// Unity has loaded this screen's scene (1) and built its objects: the screen, its loading image
+	// and buttons 2 to 10.
 	public LevelScriptTests ()
 	{
 		Application.LoadLevel (1);
